@@ -35,8 +35,8 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Exception
         /// <summary>
         /// Without an explicit reason, the failure is reported as UndefinedParsingError.
         /// </summary>
-        public InvalidSmartcardFormatException(string message) { Reason = SmartCardDownloadFailureReasons.UndefinedParsingError; }
-        public InvalidSmartcardFormatException(string message, System.Exception inner) { Reason = SmartCardDownloadFailureReasons.UndefinedParsingError; }
+        public InvalidSmartcardFormatException(string message) : base(message) { Reason = SmartCardDownloadFailureReasons.UndefinedParsingError; }
+        public InvalidSmartcardFormatException(string message, System.Exception inner) : base(message, inner) { Reason = SmartCardDownloadFailureReasons.UndefinedParsingError; }
         /// <summary>
         /// The chained constructor first sets the UndefinedParsingError default, then this body
         /// replaces it with the given reason.

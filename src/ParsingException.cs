@@ -12,7 +12,7 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Exception
         /// A private parameterless constructor forces every throw site to pass a message.
         /// </summary>
         private ParsingException() { }
-        public ParsingException(string message) { }
-        public ParsingException(string message, System.Exception inner) { }
+        public ParsingException(string message) : base(message) { }
+        public ParsingException(string message, System.Exception inner) : base(message, inner) { }
     }
 }

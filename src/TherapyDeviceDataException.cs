@@ -10,7 +10,7 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Exception
     public class TherapyDeviceDataException : System.Exception
     {
         private TherapyDeviceDataException() { }
-        public TherapyDeviceDataException(string message) { }
-        public TherapyDeviceDataException(string message, System.Exception inner) { }
+        public TherapyDeviceDataException(string message) : base(message) { }
+        public TherapyDeviceDataException(string message, System.Exception inner) : base(message, inner) { }
     }
 }

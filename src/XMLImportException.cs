@@ -21,8 +21,8 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Exception
         /// </summary>
         private XMLImportException.ErrorCodes _errorCode;
         // sets errorCode
-        public XMLImportException(string message, XMLImportException.ErrorCodes errorCode) { _errorCode = errorCode; }
-        public XMLImportException(string message, XMLImportException.ErrorCodes errorCode, System.Exception inner) { _errorCode = errorCode; }
+        public XMLImportException(string message, XMLImportException.ErrorCodes errorCode) : base(message) { _errorCode = errorCode; }
+        public XMLImportException(string message, XMLImportException.ErrorCodes errorCode, System.Exception inner) : base(message, inner) { _errorCode = errorCode; }
         /// <summary>
         /// Members are numbered implicitly from Error_None = 0 up to
         /// Error_OneorMoreInteractionsNotImported = 18.
