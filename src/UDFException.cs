@@ -30,7 +30,7 @@ namespace Zentevik.Obtedex.TherapyDataContainers.Exception
         /// The message is handed to Exception.Message and also kept in ErrorMessage.
         /// </summary>
         public UdfException(string message) : base(message) { Reason = UDFParserErrorType.UnknownError; ErrorMessage = message; }
-        public UdfException(string message, System.Exception inner) : base(message, inner) { Reason = Zentevik.Obtedex.TherapyDataContainers.Exception.UDFParserErrorType.UnknownError; ErrorMessage = message; }
+        public UdfException(string message, System.Exception inner) : base(message, inner) { Reason = UDFParserErrorType.UnknownError; ErrorMessage = message; }
         /// <summary>
         /// The chained constructor sets UnknownError first, then this body overwrites it with the
         /// supplied reason.
